@@ -5,6 +5,17 @@ namespace isDigitalLibrary
     
     
     /// <summary>
+    /// Coclass interface: `new iIntegerOutputX()` creates an iIntegerOutputXClass and hands back
+    /// its default interface with the control's events.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("922984CC-E69B-4680-820D-D8A2ED15F91D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(iIntegerOutputXClass))]
+    public interface iIntegerOutputX : IiIntegerOutputX, IiIntegerOutputXEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// COM class wrapper: every member forwards to the registered COM object by the GUID below, so
     /// method names, DispIds and marshalling attributes must match its type library exactly.
     /// Renumbering a DispId makes late-bound calls reach a different member. Events arrive through
@@ -370,5 +381,33 @@ namespace isDigitalLibrary
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4129)]
         public virtual extern void SaveImageToPNG([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [System.Runtime.InteropServices.InAttribute()] int Compression);
+        
+        public virtual extern event IiIntegerOutputXEvents_OnChangeUserEventHandler OnChangeUser;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnChangeEventHandler OnChange;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnNewOPCDataEventHandler OnNewOPCData;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnBeforeNewOPCDataEventHandler OnBeforeNewOPCData;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnClickEventHandler OnClick;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnDblClickEventHandler OnDblClick;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnBeforeChangeEventHandler OnBeforeChange;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnBeforeUserChangeEventHandler OnBeforeUserChange;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnMouseDownEventHandler OnMouseDown;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnMouseMoveEventHandler OnMouseMove;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnMouseUpEventHandler OnMouseUp;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnKeyDownEventHandler OnKeyDown;
+        
+        public virtual extern event IiIntegerOutputXEvents_OnKeyUpEventHandler OnKeyUp;
     }
 }

@@ -5,6 +5,15 @@ namespace isDigitalLibrary
 
 
     /// <summary>
+    /// Coclass interface: `new iModeComboBoxX()` creates an iModeComboBoxXClass and hands back its
+    /// default interface with the control's events.
+    /// </summary>
+    [ComImport, Guid("A463DCB1-1E2C-429B-9253-EEEB3979C2F4"), CoClass(typeof(iModeComboBoxXClass))]
+    public interface iModeComboBoxX : IiModeComboBoxX, IiModeComboBoxXEvents_Event
+    {
+    }
+
+    /// <summary>
     /// Runtime-callable wrapper for a licensed ActiveX control; the CLR creates the COM object and
     /// forwards every extern member to it, so none has a managed body. Member order and DispIds
     /// must match the type library, or late-bound calls reach the wrong method.
@@ -253,5 +262,33 @@ namespace isDigitalLibrary
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1021)]
         public virtual extern void SaveImageToPNG([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] int Compression);
+
+        public virtual extern event IiModeComboBoxXEvents_OnChangeEventHandler OnChange;
+
+        public virtual extern event IiModeComboBoxXEvents_OnChangeUserEventHandler OnChangeUser;
+
+        public virtual extern event IiModeComboBoxXEvents_OnClickEventHandler OnClick;
+
+        public virtual extern event IiModeComboBoxXEvents_OnDblClickEventHandler OnDblClick;
+
+        public virtual extern event IiModeComboBoxXEvents_OnKeyPressEventHandler OnKeyPress;
+
+        public virtual extern event IiModeComboBoxXEvents_OnBeforeChangeEventHandler OnBeforeChange;
+
+        public virtual extern event IiModeComboBoxXEvents_OnBeforeUserChangeEventHandler OnBeforeUserChange;
+
+        public virtual extern event IiModeComboBoxXEvents_OnNewOPCDataEventHandler OnNewOPCData;
+
+        public virtual extern event IiModeComboBoxXEvents_OnBeforeNewOPCDataEventHandler OnBeforeNewOPCData;
+
+        public virtual extern event IiModeComboBoxXEvents_OnMouseDownEventHandler OnMouseDown;
+
+        public virtual extern event IiModeComboBoxXEvents_OnMouseMoveEventHandler OnMouseMove;
+
+        public virtual extern event IiModeComboBoxXEvents_OnMouseUpEventHandler OnMouseUp;
+
+        public virtual extern event IiModeComboBoxXEvents_OnKeyDownEventHandler OnKeyDown;
+
+        public virtual extern event IiModeComboBoxXEvents_OnKeyUpEventHandler OnKeyUp;
     }
 }

@@ -5,6 +5,14 @@ namespace isDigitalLibrary
     using System.Runtime.InteropServices;
 
     /// <summary>
+    /// Coclass interface: `new iSevenSegmentIntegerX()` creates an iSevenSegmentIntegerXClass.
+    /// </summary>
+    [ComImport, Guid("0A36237F-2E5E-11D3-85BF-00105AC8B715"), CoClass(typeof(iSevenSegmentIntegerXClass))]
+    public interface iSevenSegmentIntegerX : IiSevenSegmentIntegerX, IiSevenSegmentIntegerXEvents_Event
+    {
+    }
+
+    /// <summary>
     /// COM coclass wrapper: every member is an extern InternalCall dispatched by the runtime to the
     /// native control, so signatures, DispIds and marshaling attributes must match the native type
     /// library exactly; changing one breaks the call at run time, not at compile time.
@@ -155,5 +163,16 @@ namespace isDigitalLibrary
         public virtual extern object GetBytesPNG([In] int Compression);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1021)]
         public virtual extern void SaveImageToPNG([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] int Compression);
+        public virtual extern event IiSevenSegmentIntegerXEvents_OnChangeEventHandler OnChange;
+        public virtual extern event IiSevenSegmentIntegerXEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IiSevenSegmentIntegerXEvents_OnClickEventHandler OnClick;
+        public virtual extern event IiSevenSegmentIntegerXEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IiSevenSegmentIntegerXEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event IiSevenSegmentIntegerXEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event IiSevenSegmentIntegerXEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event IiSevenSegmentIntegerXEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event IiSevenSegmentIntegerXEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event IiSevenSegmentIntegerXEvents_OnNewOPCDataEventHandler OnNewOPCData;
+        public virtual extern event IiSevenSegmentIntegerXEvents_OnBeforeNewOPCDataEventHandler OnBeforeNewOPCData;
     }
 }

@@ -6,6 +6,17 @@ namespace isDigitalLibrary
 
     
     /// <summary>
+    /// Coclass interface: `new iSwitchLedX()` creates an iSwitchLedXClass and hands back its
+    /// default interface with the control's events.
+    /// </summary>
+    [ComImport()]
+    [Guid("0A362388-2E5E-11D3-85BF-00105AC8B715")]
+    [CoClass(typeof(iSwitchLedXClass))]
+    public interface iSwitchLedX : IiSwitchLedX, IiSwitchLedXEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// Declarations here are not run in managed code. Each extern call goes through COM to the
     /// native control, so signatures and DispIds must match its type library exactly. Changing a
     /// DispId sends calls to a different member or makes them fail at run time. This class can list
@@ -268,5 +279,29 @@ namespace isDigitalLibrary
         [DispId(4129)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveImageToPNG([In()] [MarshalAs(UnmanagedType.BStr)] string FileName, [In()] int Compression);
+        
+        public virtual extern event IiSwitchLedXEvents_OnChangeEventHandler OnChange;
+        
+        public virtual extern event IiSwitchLedXEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        public virtual extern event IiSwitchLedXEvents_OnClickEventHandler OnClick;
+        
+        public virtual extern event IiSwitchLedXEvents_OnDblClickEventHandler OnDblClick;
+        
+        public virtual extern event IiSwitchLedXEvents_OnMouseDownEventHandler OnMouseDown;
+        
+        public virtual extern event IiSwitchLedXEvents_OnMouseMoveEventHandler OnMouseMove;
+        
+        public virtual extern event IiSwitchLedXEvents_OnMouseUpEventHandler OnMouseUp;
+        
+        public virtual extern event IiSwitchLedXEvents_OnKeyDownEventHandler OnKeyDown;
+        
+        public virtual extern event IiSwitchLedXEvents_OnKeyUpEventHandler OnKeyUp;
+        
+        public virtual extern event IiSwitchLedXEvents_OnChangeUserEventHandler OnChangeUser;
+        
+        public virtual extern event IiSwitchLedXEvents_OnNewOPCDataEventHandler OnNewOPCData;
+        
+        public virtual extern event IiSwitchLedXEvents_OnBeforeNewOPCDataEventHandler OnBeforeNewOPCData;
     }
 }

@@ -3,6 +3,16 @@ namespace isDigitalLibrary
 	using System.Runtime.InteropServices;
 
 	/// <summary>
+	/// Coclass interface: `new iSwitchPanelX()` creates an iSwitchPanelXClass and hands back its
+	/// default interface with the panel's events.
+	/// </summary>
+	[ComImport, Guid("19C5E814-CA91-4D93-9A5F-3FA15E91C3C3")]
+	[CoClass(typeof(iSwitchPanelXClass))]
+	public interface iSwitchPanelX : IiSwitchPanelX, IiSwitchPanelXEvents_Event
+	{
+	}
+
+	/// <summary>
 	/// Runtime-callable wrapper for the COM control; every member is extern and dispatched by its
 	/// DispId, so a member's DispId must keep matching the control's type library or calls reach
 	/// the wrong method.
@@ -191,5 +201,25 @@ namespace isDigitalLibrary
 
 		[DispId(4129)]
 		public virtual extern void SaveImageToPNG([In][MarshalAs(UnmanagedType.BStr)] string FileName, [In] int Compression);
+
+		public virtual extern event IiSwitchPanelXEvents_OnKeyPressEventHandler OnKeyPress;
+
+		public virtual extern event IiSwitchPanelXEvents_OnClickEventHandler OnClick;
+
+		public virtual extern event IiSwitchPanelXEvents_OnDblClickEventHandler OnDblClick;
+
+		public virtual extern event IiSwitchPanelXEvents_OnMouseDownEventHandler OnMouseDown;
+
+		public virtual extern event IiSwitchPanelXEvents_OnMouseMoveEventHandler OnMouseMove;
+
+		public virtual extern event IiSwitchPanelXEvents_OnMouseUpEventHandler OnMouseUp;
+
+		public virtual extern event IiSwitchPanelXEvents_OnKeyDownEventHandler OnKeyDown;
+
+		public virtual extern event IiSwitchPanelXEvents_OnKeyUpEventHandler OnKeyUp;
+
+		public virtual extern event IiSwitchPanelXEvents_OnNewOPCDataEventHandler OnNewOPCData;
+
+		public virtual extern event IiSwitchPanelXEvents_OnBeforeNewOPCDataEventHandler OnBeforeNewOPCData;
 	}
 }

@@ -1,0 +1,141 @@
+namespace isDigitalLibrary
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Event sink the control calls through IiSevenSegmentIntegerXEvents, one per .NET handler. Each method
+    /// forwards to its delegate field when it is set; by-ref arguments go back to the control.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class IiSevenSegmentIntegerXEvents_SinkHelper : IiSevenSegmentIntegerXEvents
+    {
+        public IiSevenSegmentIntegerXEvents_OnChangeEventHandler m_OnChangeDelegate;
+
+        public IiSevenSegmentIntegerXEvents_OnKeyPressEventHandler m_OnKeyPressDelegate;
+
+        public IiSevenSegmentIntegerXEvents_OnClickEventHandler m_OnClickDelegate;
+
+        public IiSevenSegmentIntegerXEvents_OnDblClickEventHandler m_OnDblClickDelegate;
+
+        public IiSevenSegmentIntegerXEvents_OnMouseDownEventHandler m_OnMouseDownDelegate;
+
+        public IiSevenSegmentIntegerXEvents_OnMouseMoveEventHandler m_OnMouseMoveDelegate;
+
+        public IiSevenSegmentIntegerXEvents_OnMouseUpEventHandler m_OnMouseUpDelegate;
+
+        public IiSevenSegmentIntegerXEvents_OnKeyDownEventHandler m_OnKeyDownDelegate;
+
+        public IiSevenSegmentIntegerXEvents_OnKeyUpEventHandler m_OnKeyUpDelegate;
+
+        public IiSevenSegmentIntegerXEvents_OnNewOPCDataEventHandler m_OnNewOPCDataDelegate;
+
+        public IiSevenSegmentIntegerXEvents_OnBeforeNewOPCDataEventHandler m_OnBeforeNewOPCDataDelegate;
+
+        public int m_dwCookie;
+
+        public void OnChange()
+        {
+            if ((this.m_OnChangeDelegate != null))
+            {
+                this.m_OnChangeDelegate();
+            }
+        }
+
+        public void OnKeyPress(ref short Key)
+        {
+            if ((this.m_OnKeyPressDelegate != null))
+            {
+                this.m_OnKeyPressDelegate(ref Key);
+            }
+        }
+
+        public void OnClick()
+        {
+            if ((this.m_OnClickDelegate != null))
+            {
+                this.m_OnClickDelegate();
+            }
+        }
+
+        public void OnDblClick()
+        {
+            if ((this.m_OnDblClickDelegate != null))
+            {
+                this.m_OnDblClickDelegate();
+            }
+        }
+
+        public void OnMouseDown(short Button, short Shift, int X, int Y)
+        {
+            if ((this.m_OnMouseDownDelegate != null))
+            {
+                this.m_OnMouseDownDelegate(Button, Shift, X, Y);
+            }
+        }
+
+        public void OnMouseMove(short Shift, int X, int Y)
+        {
+            if ((this.m_OnMouseMoveDelegate != null))
+            {
+                this.m_OnMouseMoveDelegate(Shift, X, Y);
+            }
+        }
+
+        public void OnMouseUp(short Button, short Shift, int X, int Y)
+        {
+            if ((this.m_OnMouseUpDelegate != null))
+            {
+                this.m_OnMouseUpDelegate(Button, Shift, X, Y);
+            }
+        }
+
+        public void OnKeyDown(ref short Key, short Shift)
+        {
+            if ((this.m_OnKeyDownDelegate != null))
+            {
+                this.m_OnKeyDownDelegate(ref Key, Shift);
+            }
+        }
+
+        public void OnKeyUp(ref short Key, short Shift)
+        {
+            if ((this.m_OnKeyUpDelegate != null))
+            {
+                this.m_OnKeyUpDelegate(ref Key, Shift);
+            }
+        }
+
+        public void OnNewOPCData(int Index)
+        {
+            if ((this.m_OnNewOPCDataDelegate != null))
+            {
+                this.m_OnNewOPCDataDelegate(Index);
+            }
+        }
+
+        public void OnBeforeNewOPCData(int Index, ref object Data)
+        {
+            if ((this.m_OnBeforeNewOPCDataDelegate != null))
+            {
+                this.m_OnBeforeNewOPCDataDelegate(Index, ref Data);
+            }
+        }
+
+        internal IiSevenSegmentIntegerXEvents_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_OnChangeDelegate = null;
+            this.m_OnKeyPressDelegate = null;
+            this.m_OnClickDelegate = null;
+            this.m_OnDblClickDelegate = null;
+            this.m_OnMouseDownDelegate = null;
+            this.m_OnMouseMoveDelegate = null;
+            this.m_OnMouseUpDelegate = null;
+            this.m_OnKeyDownDelegate = null;
+            this.m_OnKeyUpDelegate = null;
+            this.m_OnNewOPCDataDelegate = null;
+            this.m_OnBeforeNewOPCDataDelegate = null;
+        }
+    }
+}
