@@ -8,7 +8,7 @@ namespace isDigitalLibrary
     /// the class's order, which is the vtable order. TypeLibType 0x1040 is FDual plus
     /// FDispatchable.
     /// </summary>
-    [ComImport, Guid("0A36237F-2E5E-11D3-85BF-00105AC8B715"), TypeLibType(0x1040)]
+    [ComImport, Guid("0A36237F-2E5E-11D3-85BF-00105AC8B715"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IiSevenSegmentIntegerX
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-552)]

@@ -9,7 +9,7 @@ namespace isDigitalLibrary {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0A362388-2E5E-11D3-85BF-00105AC8B715")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IiSwitchLedX {
         /// <summary>
         /// -552 is the standard about-box DispId that containers look for. Keep it fixed rather
@@ -194,8 +194,8 @@ namespace isDigitalLibrary {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0A36238A-2E5E-11D3-85BF-00105AC8B715")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IiSwitchLedXEvents {
         [System.Runtime.InteropServices.PreserveSig()]
         [System.Runtime.InteropServices.DispId(1)]

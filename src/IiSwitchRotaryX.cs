@@ -10,7 +10,7 @@ namespace isDigitalLibrary
     /// order. Moving one, even to sort by DispId, sends calls to the wrong method. TypeLibType
     /// 0x1040 is FDual plus FDispatchable.
     /// </summary>
-    [ComImport, Guid("46B4AAA0-2E6B-11D3-85BF-00105AC8B715"), TypeLibType(0x1040)]
+    [ComImport, Guid("46B4AAA0-2E6B-11D3-85BF-00105AC8B715"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IiSwitchRotaryX
     {
         /// <summary>

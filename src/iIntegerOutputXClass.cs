@@ -27,7 +27,7 @@ namespace isDigitalLibrary
     [System.Runtime.InteropServices.GuidAttribute("9B189146-8349-48D5-8DB3-6373DF522EFF")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("isDigitalLibrary.IiIntegerOutputXEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     public class iIntegerOutputXClass : IiIntegerOutputX, iIntegerOutputX, IiIntegerOutputXEvents_Event
     {
         

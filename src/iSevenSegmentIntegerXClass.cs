@@ -17,7 +17,7 @@ namespace isDigitalLibrary
     /// native control, so signatures, DispIds and marshaling attributes must match the native type
     /// library exactly; changing one breaks the call at run time, not at compile time.
     /// </summary>
-    [ComImport, GuidAttribute("0A362383-2E5E-11D3-85BF-00105AC8B715"), TypeLibTypeAttribute((short) 38), ComSourceInterfaces("isDigitalLibrary.IiSevenSegmentIntegerXEvents\0\0"), ClassInterface((short) 0)]
+    [ComImport, GuidAttribute("0A362383-2E5E-11D3-85BF-00105AC8B715"), TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), ComSourceInterfaces("isDigitalLibrary.IiSevenSegmentIntegerXEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class iSevenSegmentIntegerXClass : IiSevenSegmentIntegerX, iSevenSegmentIntegerX, IiSevenSegmentIntegerXEvents_Event
     {
         /// <summary>
