@@ -73,79 +73,79 @@ namespace isDigitalLibrary {
         }
         
         /// <summary>
-        /// KeyAscii is passed by ref; a delegate that changes it changes the key the control
+        /// Key is passed by ref; a delegate that changes it changes the key the control
         /// receives.
         /// </summary>
-        public void OnKeyPress(ref short KeyAscii) {
+        public void OnKeyPress(ref short Key) {
             if ((this.m_OnKeyPressDelegate != null)) {
-                this.m_OnKeyPressDelegate(ref KeyAscii);
+                this.m_OnKeyPressDelegate(ref Key);
             }
         }
         
         /// <summary>
-        /// Value and Cancel are passed by ref, so whatever the delegate writes to them is what the
-        /// control sees when the call returns. If no delegate is attached, both come back
+        /// NewValue and CanChange are passed by ref, so whatever the delegate writes to them is what
+        /// the control sees when the call returns. If no delegate is attached, both come back
         /// unchanged.
         /// </summary>
-        public void OnBeforeChange(int oldValue, ref int Value, ref bool Cancel) {
+        public void OnBeforeChange(int OldValue, ref int NewValue, ref bool CanChange) {
             if ((this.m_OnBeforeChangeDelegate != null)) {
-                this.m_OnBeforeChangeDelegate(oldValue, ref Value, ref Cancel);
+                this.m_OnBeforeChangeDelegate(OldValue, ref NewValue, ref CanChange);
             }
         }
         
-        public void OnBeforeUserChange(int oldValue, ref int Value, ref bool Cancel) {
+        public void OnBeforeUserChange(int OldValue, ref int NewValue, ref bool CanChange) {
             if ((this.m_OnBeforeUserChangeDelegate != null)) {
-                this.m_OnBeforeUserChangeDelegate(oldValue, ref Value, ref Cancel);
+                this.m_OnBeforeUserChangeDelegate(OldValue, ref NewValue, ref CanChange);
             }
         }
         
-        public void OnNewOPCData(int mode) {
+        public void OnNewOPCData(int Index) {
             if ((this.m_OnNewOPCDataDelegate != null)) {
-                this.m_OnNewOPCDataDelegate(mode);
+                this.m_OnNewOPCDataDelegate(Index);
             }
         }
         
         /// <summary>
-        /// Value is passed by ref, so the delegate can replace the incoming OPC value before the
+        /// Data is passed by ref, so the delegate can replace the incoming OPC value before the
         /// control uses it.
         /// </summary>
-        public void OnBeforeNewOPCData(int mode, ref object Value) {
+        public void OnBeforeNewOPCData(int Index, ref object Data) {
             if ((this.m_OnBeforeNewOPCDataDelegate != null)) {
-                this.m_OnBeforeNewOPCDataDelegate(mode, ref Value);
+                this.m_OnBeforeNewOPCDataDelegate(Index, ref Data);
             }
         }
         
-        public void OnMouseDown(short Button, short Shift, int x, int y) {
+        public void OnMouseDown(short Button, short Shift, int X, int Y) {
             if ((this.m_OnMouseDownDelegate != null)) {
-                this.m_OnMouseDownDelegate(Button, Shift, x, y);
+                this.m_OnMouseDownDelegate(Button, Shift, X, Y);
             }
         }
         
-        public void OnMouseMove(short Button, int x, int y) {
+        public void OnMouseMove(short Shift, int X, int Y) {
             if ((this.m_OnMouseMoveDelegate != null)) {
-                this.m_OnMouseMoveDelegate(Button, x, y);
+                this.m_OnMouseMoveDelegate(Shift, X, Y);
             }
         }
         
-        public void OnMouseUp(short Button, short Shift, int x, int y) {
+        public void OnMouseUp(short Button, short Shift, int X, int Y) {
             if ((this.m_OnMouseUpDelegate != null)) {
-                this.m_OnMouseUpDelegate(Button, Shift, x, y);
+                this.m_OnMouseUpDelegate(Button, Shift, X, Y);
             }
         }
         
         /// <summary>
-        /// KeyAscii is by ref here too, while Shift is passed by value and changes to it are not
+        /// Key is by ref here too, while Shift is passed by value and changes to it are not
         /// returned.
         /// </summary>
-        public void OnKeyDown(ref short KeyAscii, short Shift) {
+        public void OnKeyDown(ref short Key, short Shift) {
             if ((this.m_OnKeyDownDelegate != null)) {
-                this.m_OnKeyDownDelegate(ref KeyAscii, Shift);
+                this.m_OnKeyDownDelegate(ref Key, Shift);
             }
         }
         
-        public void OnKeyUp(ref short KeyAscii, short Shift) {
+        public void OnKeyUp(ref short Key, short Shift) {
             if ((this.m_OnKeyUpDelegate != null)) {
-                this.m_OnKeyUpDelegate(ref KeyAscii, Shift);
+                this.m_OnKeyUpDelegate(ref Key, Shift);
             }
         }
         
