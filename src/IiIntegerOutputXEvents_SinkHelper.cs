@@ -23,12 +23,12 @@ namespace isDigitalLibrary {
         }
 
                 /// <summary>
-                /// Because a is passed by ref, any value the handler assigns goes back to the
+                /// Because Key is passed by ref, any value the handler assigns goes back to the
                 /// control. With no handler it returns unchanged.
                 /// </summary>
-                public void OnKeyPress(ref short a) {
+                public void OnKeyPress(ref short Key) {
                     if ((this.m_OnKeyPressDelegate != null)) {
-                this.m_OnKeyPressDelegate(ref a);
+                this.m_OnKeyPressDelegate(ref Key);
             }
         }
 
@@ -38,19 +38,19 @@ namespace isDigitalLibrary {
             }
         }
 
-                public void OnNewOPCData(int a) {
+                public void OnNewOPCData(int Index) {
                     if ((this.m_OnNewOPCDataDelegate != null)) {
-                this.m_OnNewOPCDataDelegate(a);
+                this.m_OnNewOPCDataDelegate(Index);
             }
         }
 
                 /// <summary>
-                /// b is an object passed by ref, so a handler may replace it, and the control gets
+                /// Data is an object passed by ref, so a handler may replace it, and the control gets
                 /// the replacement back.
                 /// </summary>
-                public void OnBeforeNewOPCData(int a, ref object b) {
+                public void OnBeforeNewOPCData(int Index, ref object Data) {
                     if ((this.m_OnBeforeNewOPCDataDelegate != null)) {
-                this.m_OnBeforeNewOPCDataDelegate(a, ref b);
+                this.m_OnBeforeNewOPCDataDelegate(Index, ref Data);
             }
         }
 
@@ -67,54 +67,55 @@ namespace isDigitalLibrary {
         }
 
                 /// <summary>
-                /// A handler can rewrite b and set c, and both reach the control when this returns.
-                /// With no handler, both keep the values the control passed in.
+                /// A handler can rewrite NewValue and set CanChange, and both reach the control
+                /// when this returns. With no handler, both keep the values the control passed in.
                 /// </summary>
-                public void OnBeforeChange(int a, ref int b, ref bool c) {
+                public void OnBeforeChange(int OldValue, ref int NewValue, ref bool CanChange) {
                     if ((this.m_OnBeforeChangeDelegate != null)) {
-                this.m_OnBeforeChangeDelegate(a, ref b, ref c);
+                this.m_OnBeforeChangeDelegate(OldValue, ref NewValue, ref CanChange);
             }
         }
 
                 /// <summary>
-                /// Same by-ref rule as OnBeforeChange: changes to b and c go back to the control.
+                /// Same by-ref rule as OnBeforeChange: changes to NewValue and CanChange go
+                /// back to the control.
                 /// </summary>
-                public void OnBeforeUserChange(int a, ref int b, ref bool c) {
+                public void OnBeforeUserChange(int OldValue, ref int NewValue, ref bool CanChange) {
                     if ((this.m_OnBeforeUserChangeDelegate != null)) {
-                this.m_OnBeforeUserChangeDelegate(a, ref b, ref c);
+                this.m_OnBeforeUserChangeDelegate(OldValue, ref NewValue, ref CanChange);
             }
         }
 
-                public void OnMouseDown(short a, short b, int c, int d) {
+                public void OnMouseDown(short Button, short Shift, int X, int Y) {
                     if ((this.m_OnMouseDownDelegate != null)) {
-                this.m_OnMouseDownDelegate(a, b, c, d);
+                this.m_OnMouseDownDelegate(Button, Shift, X, Y);
             }
         }
 
-                public void OnMouseMove(short a, int b, int c) {
+                public void OnMouseMove(short Shift, int X, int Y) {
                     if ((this.m_OnMouseMoveDelegate != null)) {
-                this.m_OnMouseMoveDelegate(a, b, c);
+                this.m_OnMouseMoveDelegate(Shift, X, Y);
             }
         }
 
-                public void OnMouseUp(short a, short b, int c, int d) {
+                public void OnMouseUp(short Button, short Shift, int X, int Y) {
                     if ((this.m_OnMouseUpDelegate != null)) {
-                this.m_OnMouseUpDelegate(a, b, c, d);
+                this.m_OnMouseUpDelegate(Button, Shift, X, Y);
             }
         }
 
                 /// <summary>
-                /// a is by ref, so the handler may change it; b is by value.
+                /// Key is by ref, so the handler may change it; Shift is by value.
                 /// </summary>
-                public void OnKeyDown(ref short a, short b) {
+                public void OnKeyDown(ref short Key, short Shift) {
                     if ((this.m_OnKeyDownDelegate != null)) {
-                this.m_OnKeyDownDelegate(ref a, b);
+                this.m_OnKeyDownDelegate(ref Key, Shift);
             }
         }
 
-                public void OnKeyUp(ref short a, short b) {
+                public void OnKeyUp(ref short Key, short Shift) {
                     if ((this.m_OnKeyUpDelegate != null)) {
-                this.m_OnKeyUpDelegate(ref a, b);
+                this.m_OnKeyUpDelegate(ref Key, Shift);
             }
         }
 
