@@ -8,7 +8,7 @@ using Xunit;
 public class CoclassTests
 {
     /// <summary>
-    /// Job 2: `new X()` becomes the class named by [CoClass], and each call on the default interface
+    /// `new X()` becomes the class named by [CoClass], and each call on the default interface
     /// reaches the class member with the same DispId and signature.
     /// </summary>
     [Theory]

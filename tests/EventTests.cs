@@ -5,7 +5,7 @@ using Stubs;
 using Xunit;
 
 /// <summary>
-/// Jobs 3 and 4: handlers added through each control's _Event interface reach the control's
+/// Handlers added through each control's _Event interface reach the control's
 /// connection point through the provider its [ComEventInterface] names.
 /// </summary>
 public class EventTests
